@@ -311,6 +311,15 @@ namespace BrimeTo {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Fehlgeschlagen.
+        /// </summary>
+        public static string rebuild_failed_string {
+            get {
+                return ResourceManager.GetString("rebuild_failed_string", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Neuaufbau erfolgreich abgeschlossen!
         ///
         ///Wollen Sie die Protokolldatei öffnen?.

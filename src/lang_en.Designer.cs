@@ -311,6 +311,15 @@ namespace BrimeTo {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Failed.
+        /// </summary>
+        internal static string rebuild_failed_string {
+            get {
+                return ResourceManager.GetString("rebuild_failed_string", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Rebuild completed successfully!
         ///
         ///Do you want to open the log file?.

@@ -311,6 +311,15 @@ namespace BrimeTo {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Échoué.
+        /// </summary>
+        internal static string rebuild_failed_string {
+            get {
+                return ResourceManager.GetString("rebuild_failed_string", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Reconstruction terminée avec succès!
         ///
         ///Voulez-vous ouvrir le fichier journal?.

@@ -311,6 +311,15 @@ namespace BrimeTo {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Niepowodzenie.
+        /// </summary>
+        internal static string rebuild_failed_string {
+            get {
+                return ResourceManager.GetString("rebuild_failed_string", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Przebudowa zakończona pomyślnie!
         ///
         ///Czy chcesz otworzyć plik dziennika?.

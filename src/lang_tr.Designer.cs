@@ -190,6 +190,12 @@ namespace BrimeTo
             }
         }
         
+        internal static string rebuild_failed_string {
+            get {
+                return ResourceManager.GetString("rebuild_failed_string", resourceCulture);
+            }
+        }
+        
         internal static string rebuild_success {
             get {
                 return ResourceManager.GetString("rebuild_success", resourceCulture);
