@@ -54,12 +54,12 @@ namespace BrimeTo
             // 
             this.label1.Location = new System.Drawing.Point(174, 12);
             this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(430, 80);
+            this.label1.Size = new System.Drawing.Size(430, 100);
             this.label1.TabIndex = 1;
             // 
             // button_cleanup
             // 
-            this.button_cleanup.Location = new System.Drawing.Point(12, 100);
+            this.button_cleanup.Location = new System.Drawing.Point(12, 120);
             this.button_cleanup.Name = "button_cleanup";
             this.button_cleanup.Size = new System.Drawing.Size(150, 40);
             this.button_cleanup.TabIndex = 2;
@@ -68,14 +68,14 @@ namespace BrimeTo
             // 
             // label2
             // 
-            this.label2.Location = new System.Drawing.Point(174, 100);
+            this.label2.Location = new System.Drawing.Point(174, 120);
             this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(430, 95);
+            this.label2.Size = new System.Drawing.Size(430, 100);
             this.label2.TabIndex = 3;
             // 
             // button_wmi
             // 
-            this.button_wmi.Location = new System.Drawing.Point(12, 203);
+            this.button_wmi.Location = new System.Drawing.Point(12, 228);
             this.button_wmi.Name = "button_wmi";
             this.button_wmi.Size = new System.Drawing.Size(150, 40);
             this.button_wmi.TabIndex = 4;
@@ -84,14 +84,14 @@ namespace BrimeTo
             // 
             // label3
             // 
-            this.label3.Location = new System.Drawing.Point(174, 203);
+            this.label3.Location = new System.Drawing.Point(174, 228);
             this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(430, 80);
+            this.label3.Size = new System.Drawing.Size(430, 85);
             this.label3.TabIndex = 5;
             // 
             // button_detailed_log
             // 
-            this.button_detailed_log.Location = new System.Drawing.Point(12, 291);
+            this.button_detailed_log.Location = new System.Drawing.Point(12, 321);
             this.button_detailed_log.Name = "button_detailed_log";
             this.button_detailed_log.Size = new System.Drawing.Size(150, 40);
             this.button_detailed_log.TabIndex = 6;
@@ -100,14 +100,14 @@ namespace BrimeTo
             // 
             // label10
             // 
-            this.label10.Location = new System.Drawing.Point(174, 291);
+            this.label10.Location = new System.Drawing.Point(174, 321);
             this.label10.Name = "label10";
             this.label10.Size = new System.Drawing.Size(430, 60);
             this.label10.TabIndex = 7;
             // 
             // label9
             // 
-            this.label9.Location = new System.Drawing.Point(12, 361);
+            this.label9.Location = new System.Drawing.Point(12, 389);
             this.label9.Name = "label9";
             this.label9.Size = new System.Drawing.Size(592, 24);
             this.label9.TabIndex = 8;
@@ -117,7 +117,7 @@ namespace BrimeTo
             // status_line
             // 
             this.status_line.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.status_line.Location = new System.Drawing.Point(12, 395);
+            this.status_line.Location = new System.Drawing.Point(12, 419);
             this.status_line.Name = "status_line";
             this.status_line.Size = new System.Drawing.Size(592, 45);
             this.status_line.TabIndex = 9;
@@ -125,7 +125,7 @@ namespace BrimeTo
             // 
             // label4
             // 
-            this.label4.Location = new System.Drawing.Point(12, 450);
+            this.label4.Location = new System.Drawing.Point(12, 472);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(592, 40);
             this.label4.TabIndex = 10;
@@ -134,7 +134,7 @@ namespace BrimeTo
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(616, 499);
+            this.ClientSize = new System.Drawing.Size(616, 521);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.status_line);
             this.Controls.Add(this.label9);
