@@ -33,7 +33,7 @@ namespace BrimeTo
             }
         }
 
-        public static bool Installed(string architecture)
+        private static bool Installed(string architecture)
         {
             using (var machine = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32))
             using (var key = machine.OpenSubKey(@"SOFTWARE\Microsoft\VisualStudio\14.0\VC\Runtimes\" + architecture))

@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using System.Linq;
 using System.Threading;
-using System.Windows.Forms;
 using BrimeTo.Models;
 using Xunit;
 
@@ -12,13 +11,19 @@ namespace BrimeTo.Tests
     {
         private static readonly string[] Languages = { "de", "en", "es", "fr", "pl", "pt", "tr" };
         private readonly CultureInfo culture = Thread.CurrentThread.CurrentUICulture;
+        private readonly bool autoCheck = VcRuntime.AutoCheck;
 
-        public void Dispose() => Thread.CurrentThread.CurrentUICulture = culture;
+        public void Dispose()
+        {
+            Thread.CurrentThread.CurrentUICulture = culture;
+            VcRuntime.AutoCheck = autoCheck;
+        }
 
         [Fact]
         public void Window_opens_with_German_texts()
         {
             Thread.CurrentThread.CurrentUICulture = new CultureInfo("de-DE");
+            VcRuntime.AutoCheck = false;
             using (var form = new MainForm())
             {
                 form.Show();
