@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Windows.Forms;
 using BrimeTo.Models;
 using Microsoft.Win32;
 
