@@ -1,12 +1,11 @@
 using System.Globalization;
 using System.Resources;
-using System.Windows.Forms;
 using BrimeTo.Models;
 
 namespace BrimeTo
 {
     /// <summary>
-    /// The texts in the user's language, and the message boxes that show them.
+    /// The texts in the user's language.
     /// </summary>
     internal static class Lang
     {
@@ -32,8 +31,5 @@ namespace BrimeTo
         public static string Text(Title title) => Text(title.ToString());
 
         public static string Text(Dialog dialog) => Text(dialog.ToString());
-
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) =>
-            MessageBox.Show(text, caption, buttons);
     }
 }

@@ -63,7 +63,7 @@ namespace BrimeTo
                 return;
             }
             status_line.Visible = false;
-            if (Lang.Show(message.Text, message.Caption, message.Buttons) == DialogResult.Yes)
+            if (MessageBox.Show(message.Text, message.Caption, message.Buttons) == DialogResult.Yes)
                 Process.Start(message.OpenOnYes);
         }
 
